@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// inside it are still seen by the ahead-of-time compiler.
 	/// </summary>
 	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Each stub is kept with [Preserve] because nothing else references it by name. Without

@@ -13,8 +13,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// method here can let the linker strip the operator or invoker instantiation it references. A
     /// visual script that needs it would then fail at runtime, not at build time.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Stub for the bool conversion, the engine's existence check. Its body only has to

@@ -4,8 +4,7 @@ namespace Unity.VisualScripting.Generated.Aot
     using global::UnityEngine.Scripting;
     using global::UnityEngine.Scripting.APIUpdating;
 
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [Preserve]
         public static void UnityEngine_Mathf_Clamp01()

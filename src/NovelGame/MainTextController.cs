@@ -1,0 +1,8 @@
+using UnityEngine;
+
+namespace NovelGame
+{
+    public class MainTextController : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,102 @@
+// Stand-in for the Unity engine: not Unity's code. Only the members that this project's files use,
+// written from those callers, so that the game builds and runs without Unity. Here: objects, game
+// objects and their components, and what Unity itself does to start a scene (AddComponent, SendMessage).
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+
+namespace UnityEngine
+{
+    public class Object
+    {
+        bool destroyed;
+
+        public string name { get; set; }
+
+        // A destroyed object counts as null, as in Unity.
+        static bool IsNull(Object obj) => ReferenceEquals(obj, null) || obj.destroyed;
+
+        public static bool operator ==(Object x, Object y) => IsNull(x) ? IsNull(y) : !IsNull(y) && ReferenceEquals(x, y);
+
+        public static bool operator !=(Object x, Object y) => !(x == y);
+
+        public static implicit operator bool(Object exists) => !IsNull(exists);
+
+        public override bool Equals(object other) => other is Object obj && this == obj;
+
+        public override int GetHashCode() => base.GetHashCode();
+
+        public static Object Instantiate(Object original) => (Object)original.MemberwiseClone();
+
+        public static void Destroy(Object obj)
+        {
+            if (!ReferenceEquals(obj, null)) obj.destroyed = true;
+        }
+    }
+
+    public sealed class GameObject : Object
+    {
+        static readonly List<GameObject> gameObjects = new List<GameObject>();
+        readonly List<Component> components = new List<Component>();
+
+        public GameObject() : this("New Game Object") { }
+
+        public GameObject(string name)
+        {
+            this.name = name;
+            gameObjects.Add(this);
+        }
+
+        public string tag { get; set; } = "Untagged";
+
+        public bool activeSelf { get; private set; } = true;
+
+        public static GameObject Find(string name) => gameObjects.Find(gameObject => gameObject && gameObject.activeSelf && gameObject.name == name);
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        public void SetActive(bool value) => activeSelf = value;
+
+        public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
+
+        public T AddComponent<T>() where T : Component, new()
+        {
+            var component = new T { gameObject = this };
+            components.Add(component);
+            return component;
+        }
+
+        /// <summary>Calls the named method, private or public, on each component that has it.</summary>
+        public void SendMessage(string methodName)
+        {
+            foreach (var component in components.ToArray())
+            {
+                var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+                method?.Invoke(component, null);
+            }
+        }
+    }
+
+    public class Component : Object
+    {
+        public GameObject gameObject { get; internal set; }
+
+        public Component GetComponent(Type type) => gameObject.GetComponent(type);
+    }
+
+    public class Behaviour : Component { }
+
+    public class MonoBehaviour : Behaviour { }
+
+    public class Transform : Component
+    {
+        public Vector3 localPosition { get; set; }
+
+        // The stand-in has no parents, so the world position is the local one.
+        public Vector3 position { get => localPosition; set => localPosition = value; }
+
+        public Quaternion localRotation { get; set; }
+    }
+
+    public class RectTransform : Transform { }
+}
