@@ -4,6 +4,8 @@ namespace UnityEngine.UI
 {
     public class Image : Behaviour
     {
+        public Sprite sprite { get; set; }
+
         public float fillAmount { get; set; } = 1f;
     }
 

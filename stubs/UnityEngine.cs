@@ -144,6 +144,16 @@ namespace UnityEngine
 
     public class Sprite : Object { }
 
+    public class TextAsset : Object
+    {
+        public TextAsset(string text)
+        {
+            this.text = text;
+        }
+
+        public string text { get; }
+    }
+
     public class SpriteRenderer : Component
     {
         public Sprite sprite { get; set; }
