@@ -22,22 +22,38 @@ namespace UnityEngine
 
         public static implicit operator bool(Object exists) => !IsNull(exists);
 
-        public override bool Equals(object other) => other is Object obj && this == obj;
+        public override bool Equals(object other) => (other == null || other is Object) && this == (other as Object);
 
         public override int GetHashCode() => base.GetHashCode();
 
-        public static Object Instantiate(Object original) => (Object)original.MemberwiseClone();
+        // A game object is copied with its components, and a component with its whole game object.
+        public static Object Instantiate(Object original)
+        {
+            var gameObject = original as GameObject ?? (original as Component)?.gameObject;
+            if (gameObject is null) return (Object)original.MemberwiseClone();
+            var copy = new GameObject(gameObject.name) { tag = gameObject.tag };
+            copy.SetActive(gameObject.activeSelf);
+            foreach (var component in gameObject.components)
+            {
+                var componentCopy = (Component)component.MemberwiseClone();
+                componentCopy.gameObject = copy;
+                copy.components.Add(componentCopy);
+            }
+            return original is Component ? copy.components[gameObject.components.IndexOf((Component)original)] : copy;
+        }
 
+        // A game object is destroyed with its components.
         public static void Destroy(Object obj)
         {
             if (!ReferenceEquals(obj, null)) obj.destroyed = true;
+            if (obj is GameObject gameObject) gameObject.components.ForEach(component => component.destroyed = true);
         }
     }
 
     public sealed class GameObject : Object
     {
         static readonly List<GameObject> gameObjects = new List<GameObject>();
-        readonly List<Component> components = new List<Component>();
+        internal readonly List<Component> components = new List<Component>();
 
         public GameObject() : this("New Game Object") { }
 
@@ -66,12 +82,14 @@ namespace UnityEngine
             return component;
         }
 
-        /// <summary>Calls the named method, private or public, on each component that has it.</summary>
+        /// <summary>Calls the named method, private or public, on each component whose class or a base class has it.</summary>
         public void SendMessage(string methodName)
         {
             foreach (var component in components.ToArray())
             {
-                var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
+                MethodInfo method = null;
+                for (var type = component.GetType(); method == null && type != null; type = type.BaseType)
+                    method = type.GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
                 method?.Invoke(component, null);
             }
         }

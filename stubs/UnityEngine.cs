@@ -49,7 +49,7 @@ namespace UnityEngine
 
         /// <summary>
         /// One frame of a critically damped spring towards target, solved exactly over Time.deltaTime;
-        /// the distance it starts from is capped at maxSpeed * smoothTime.
+        /// it aims at most maxSpeed * smoothTime away from current, on the way to target.
         /// </summary>
         public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime, float maxSpeed)
         {
@@ -58,7 +58,7 @@ namespace UnityEngine
             float slope = currentVelocity + omega * offset;
             float decay = (float)Math.Exp(-omega * Time.deltaTime);
             currentVelocity = (currentVelocity - omega * slope * Time.deltaTime) * decay;
-            return target + (offset + slope * Time.deltaTime) * decay;
+            return current - offset + (offset + slope * Time.deltaTime) * decay;
         }
     }
 
