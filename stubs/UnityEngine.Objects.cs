@@ -29,17 +29,18 @@ namespace UnityEngine
         // A game object is copied with its components, and a component with its whole game object.
         public static Object Instantiate(Object original)
         {
-            var gameObject = original as GameObject ?? (original as Component)?.gameObject;
+            var component = original as Component;
+            var gameObject = original as GameObject ?? component?.gameObject;
             if (gameObject is null) return (Object)original.MemberwiseClone();
             var copy = new GameObject(gameObject.name) { tag = gameObject.tag };
             copy.SetActive(gameObject.activeSelf);
-            foreach (var component in gameObject.components)
+            foreach (var sourceComponent in gameObject.components)
             {
-                var componentCopy = (Component)component.MemberwiseClone();
+                var componentCopy = (Component)sourceComponent.MemberwiseClone();
                 componentCopy.gameObject = copy;
                 copy.components.Add(componentCopy);
             }
-            return original is Component ? copy.components[gameObject.components.IndexOf((Component)original)] : copy;
+            return component is null ? copy : copy.components[gameObject.components.IndexOf(component)];
         }
 
         // A game object is destroyed with its components.
