@@ -16,7 +16,8 @@ namespace NovelGame.Tests
             Assert.NotNull(typeof(AotStubs).GetCustomAttribute<PreserveAttribute>());
             Assert.All(stubs, stub => Assert.NotNull(stub.GetCustomAttribute<PreserveAttribute>()));
             Assert.Equal(414, stubs.Length);
-            // One stub from each piece file: AotStubs.cs, .2 to .6, .g and Unity.VisualScripting.Generated.cs.
+            // One stub from each partial file, in the order: AotStubs.cs, GameScripts, TextMeshPro, UIControlsAndLayout,
+            // UIWidgetsAndEffects, EventSystemsAndTimeline, .g and TimelineSignalsAndMembers.
             Assert.Subset(stubs.Select(stub => stub.Name).ToHashSet(), new[]
             {
                 "UnityEngine_SpriteMask_op_Equality", "UnityEngine_UIElements_StyleSheet_op_Inequality",
