@@ -173,18 +173,3 @@ namespace UnityEngine.Scripting
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Method)]
     public class PreserveAttribute : Attribute { }
 }
-
-namespace UnityEngine.Scripting.APIUpdating
-{
-    public class MovedFromAttribute : Attribute { }
-}
-
-namespace UnityEngine.Events
-{
-    public class UnityEvent { }
-}
-
-namespace UnityEngine.Rendering
-{
-    public class GraphicsSettings { }
-}

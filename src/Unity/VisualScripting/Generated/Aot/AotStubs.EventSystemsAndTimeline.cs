@@ -2,7 +2,6 @@ using Unity.VisualScripting;
 using UnityEngine;
 using UnityEngine.Scripting;
 
-#pragma warning disable 301
 namespace Unity.VisualScripting.Generated.Aot
 {
 	public partial class AotStubs

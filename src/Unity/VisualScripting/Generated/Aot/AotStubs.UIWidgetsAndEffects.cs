@@ -1,4 +1,3 @@
-#pragma warning disable
 namespace Unity.VisualScripting.Generated.Aot
 {
 public partial class AotStubs

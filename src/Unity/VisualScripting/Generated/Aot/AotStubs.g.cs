@@ -1,8 +1,6 @@
 namespace Unity.VisualScripting.Generated.Aot
 {
-    using global::UnityEngine.Events;
     using global::UnityEngine.Scripting;
-    using global::UnityEngine.Scripting.APIUpdating;
 
     public partial class AotStubs
     {
