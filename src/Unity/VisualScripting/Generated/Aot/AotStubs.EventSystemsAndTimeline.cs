@@ -17,13 +17,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Both operands are typed as UnityEngine.Object, because the engine declares ==, !=
 			// and the bool conversion on that base class; the stub therefore roots the same
 			// operator that EventSystem and every other derived type inherit.
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
 			// The discarded comparison makes the compiler emit a direct call to
 			// UnityEngine.Object.op_Equality, so the linker and the AOT compiler both see it as
 			// used and keep a native body for it.
-			_ = g == o;
+			_ = left == right;
 
 			// A generic class instantiated only through reflection at runtime gets no
 			// ahead-of-time code; constructing it here with these exact type arguments forces the
@@ -32,7 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// The typed overload is called as well as the untyped one, so that each Invoke entry
 			// point is compiled for this instantiation and not just the constructor.
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			// The params-style overload is the path a graph takes when it passes arguments as an
 			// object array; calling it here keeps that overload in the build too.
 			invoker.Invoke(null);
@@ -45,16 +45,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
 			// Emits a call to UnityEngine.Object.op_Inequality so the operator survives stripping.
-			_ = g != o;
+			_ = left != right;
 
 			// The invoker has the same type arguments as the equality stub; repeating it makes
 			// each stub stand alone, so removing one method never strips what another still needs.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -69,16 +69,16 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
 		{
 			// A single operand suffices because the conversion is unary.
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
 			// The explicit cast binds to op_Implicit and references it directly, which keeps the
 			// conversion from being stripped.
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			// Two type arguments, one input and the bool result, match the unary conversion's
 			// signature; the binary invoker in the equality stubs would not cover it.
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
@@ -89,26 +89,26 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -121,38 +121,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInput_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -161,38 +161,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseInputModule_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -201,38 +201,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PointerInputModule_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -241,38 +241,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_StandaloneInputModule_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -281,38 +281,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_BaseRaycaster_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -321,38 +321,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_Physics2DRaycaster_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -361,38 +361,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_PhysicsRaycaster_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -401,38 +401,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_EventSystems_UIBehaviour_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -446,38 +446,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ActivationTrack_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -486,38 +486,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationPlayableAsset_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -526,38 +526,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AnimationTrack_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -566,38 +566,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_TimelineAsset_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -606,38 +606,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_TrackAsset_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -646,38 +646,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -686,38 +686,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_AudioTrack_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -726,38 +726,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
@@ -766,38 +766,38 @@ namespace Unity.VisualScripting.Generated.Aot
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Implicit()
 		{
-			UnityEngine.Object g = null;
+			UnityEngine.Object operand = null;
 
-			_ = (bool)g;
+			_ = (bool)operand;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g);
+			invoker.Invoke(null, operand);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Equality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g == o;
+			_ = left == right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			invoker.Invoke(null);
 		}
 
 		[Preserve]
 		public static void UnityEngine_Timeline_ControlTrack_op_Inequality()
 		{
-			UnityEngine.Object g = null;
-			UnityEngine.Object o = null;
+			UnityEngine.Object left = null;
+			UnityEngine.Object right = null;
 
-			_ = g != o;
+			_ = left != right;
 
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker.Invoke(null, g, o);
+			invoker.Invoke(null, left, right);
 			// The last call in each stub is the untyped invoke; it must stay even though it does
 			// nothing at runtime, since the stub's only effect is to reference code.
 			invoker.Invoke(null);
