@@ -415,8 +415,8 @@ namespace Unity.VisualScripting.Generated.Aot
             var val6 = default(float);
             var val7 = default(float);
             UnityEngine.Mathf.SmoothDamp(val3, val4, ref val5, val6, val7);
-            var __accessor9 = new ReflectionInvoker(null);
-            __accessor9.Invoke(null);
+            var __invoker9 = new ReflectionInvoker(null);
+            __invoker9.Invoke(null);
         }
 
         [Preserve]
@@ -466,11 +466,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Quaternion_ctor()
         {
-            var arg3 = default(float);
             var arg0 = default(float);
             var arg1 = default(float);
             var arg2 = default(float);
-            new UnityEngine.Quaternion(arg3, arg0, arg1, arg2);
+            var arg3 = default(float);
+            new UnityEngine.Quaternion(arg0, arg1, arg2, arg3);
         }
         [Preserve]
         public static void UnityEngine_Mathf_Lerp()
@@ -623,10 +623,10 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Vector3_ctor()
         {
-            var arg4 = default(float);
             var arg0 = default(float);
             var arg1 = default(float);
-            new UnityEngine.Vector3(arg4, arg0, arg1);
+            var arg2 = default(float);
+            new UnityEngine.Vector3(arg0, arg1, arg2);
         }
         [Preserve]
         public static void UnityEngine_Transform_gameObject()

@@ -17,7 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Time_deltaTime()
         {
-            var Time_deltaTime_0_Target = global::UnityEngine.Time.deltaTime;
+            var Time_deltaTime_0_Value = global::UnityEngine.Time.deltaTime;
             var accessor_s_Time_deltaTime_0 = new global::Unity.VisualScripting.StaticPropertyAccessor<float>(null);
             accessor_s_Time_deltaTime_0.GetValue(null);
         }
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Image_fillAmount()
         {
-            var Image_fillAmount_0_Target = ((global::UnityEngine.UI.Image)null).fillAmount;
+            var Image_fillAmount_0_Value = ((global::UnityEngine.UI.Image)null).fillAmount;
             var Image_fillAmount_1_Target = ((global::UnityEngine.UI.Image)null);
             var Image_fillAmount_1_Value = default(float);
             Image_fillAmount_1_Target.fillAmount = Image_fillAmount_1_Value;
@@ -77,19 +77,19 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Object_ctor()
         {
-            var Object_0_Instantiate = new global::UnityEngine.Object();
+            var Object_0_Instance = new global::UnityEngine.Object();
         }
 
         [Preserve]
         public static void UnityEngine_GameObject_ctor()
         {
-            var GameObject_0_Instantiate = new global::UnityEngine.GameObject();
+            var GameObject_0_Instance = new global::UnityEngine.GameObject();
         }
 
         [Preserve]
         public static void UnityEngine_AudioSource_ctor()
         {
-            var AudioSource_0_Instantiate = new global::UnityEngine.AudioSource();
+            var AudioSource_0_Instance = new global::UnityEngine.AudioSource();
         }
     }
 }
