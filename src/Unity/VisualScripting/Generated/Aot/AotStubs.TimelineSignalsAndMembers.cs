@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -34,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -66,7 +66,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -98,7 +98,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -119,7 +119,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -130,7 +130,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -172,7 +172,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -204,7 +204,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -226,7 +226,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -247,7 +247,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -290,7 +290,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
             var val0 = default(UnityEngine.Object);
-            bool __out1 = ((bool)val0);
+            _ = (bool)val0;
             var __invoker2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             __invoker2.Invoke(null, val0);
             __invoker2.Invoke(null);
@@ -311,7 +311,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 == val1);
+            _ = val0 == val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -322,7 +322,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             var val0 = default(UnityEngine.Object);
             var val1 = default(UnityEngine.Object);
-            bool __out2 = (val0 != val1);
+            _ = val0 != val1;
             var __invoker3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             __invoker3.Invoke(null, val0, val1);
             __invoker3.Invoke(null);
@@ -369,8 +369,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Input_mousePosition()
         {
-            UnityEngine.Vector3 __value0;
-            __value0 = UnityEngine.Input.mousePosition;
+            _ = UnityEngine.Input.mousePosition;
             var __accessor1 = new StaticPropertyAccessor<UnityEngine.Vector3>(null);
             __accessor1.GetValue(null);
         }
@@ -378,8 +377,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_GameObject_activeSelf()
         {
-            bool __value1;
-            __value1 = default(UnityEngine.GameObject).activeSelf;
+            _ = default(UnityEngine.GameObject).activeSelf;
             var __accessor2 = new InstancePropertyAccessor<UnityEngine.GameObject, bool>(null);
             __accessor2.GetValue(default(UnityEngine.GameObject));
         }
@@ -398,8 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_SpriteRenderer_sprite()
         {
-            UnityEngine.Sprite __value2;
-            __value2 = default(UnityEngine.SpriteRenderer).sprite;
+            _ = default(UnityEngine.SpriteRenderer).sprite;
             default(UnityEngine.SpriteRenderer).sprite = default(UnityEngine.Sprite);
             var __accessor3 = new InstancePropertyAccessor<UnityEngine.SpriteRenderer, UnityEngine.Sprite>(null);
             __accessor3.GetValue(default(UnityEngine.SpriteRenderer));
@@ -422,8 +419,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Slider_value()
         {
-            float __value3;
-            __value3 = default(UnityEngine.UI.Slider).value;
+            _ = default(UnityEngine.UI.Slider).value;
             default(UnityEngine.UI.Slider).value = default(float);
             var __accessor4 = new InstancePropertyAccessor<UnityEngine.UI.Slider, float>(null);
             __accessor4.GetValue(default(UnityEngine.UI.Slider));
@@ -445,8 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Transform_localPosition()
         {
-            UnityEngine.Vector3 __value4;
-            __value4 = default(UnityEngine.Transform).localPosition;
+            _ = default(UnityEngine.Transform).localPosition;
             default(UnityEngine.Transform).localPosition = default(UnityEngine.Vector3);
             var __accessor5 = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
             __accessor5.GetValue(default(UnityEngine.Transform));
@@ -487,8 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Transform_localRotation()
         {
-            UnityEngine.Quaternion __value5;
-            __value5 = default(UnityEngine.Transform).localRotation;
+            _ = default(UnityEngine.Transform).localRotation;
             default(UnityEngine.Transform).localRotation = default(UnityEngine.Quaternion);
             var __accessor6 = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Quaternion>(null);
             __accessor6.GetValue(default(UnityEngine.Transform));
@@ -498,8 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_AudioSource_volume()
         {
-            float __value6;
-            __value6 = default(UnityEngine.AudioSource).volume;
+            _ = default(UnityEngine.AudioSource).volume;
             default(UnityEngine.AudioSource).volume = default(float);
             var __accessor7 = new InstancePropertyAccessor<UnityEngine.AudioSource, float>(null);
             __accessor7.GetValue(default(UnityEngine.AudioSource));
@@ -582,8 +575,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Transform_position()
         {
-            UnityEngine.Vector3 __value7;
-            __value7 = default(UnityEngine.Transform).position;
+            _ = default(UnityEngine.Transform).position;
             default(UnityEngine.Transform).position = default(UnityEngine.Vector3);
             var __accessor8 = new InstancePropertyAccessor<UnityEngine.Transform, UnityEngine.Vector3>(null);
             __accessor8.GetValue(default(UnityEngine.Transform));
@@ -594,8 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_RaycastHit2D_collider()
         {
             var val18 = default(UnityEngine.RaycastHit2D);
-            object __value18;
-            __value18 = val18.collider;
+            _ = val18.collider;
             var __accessor19 = new ReflectionPropertyAccessor(null);
             __accessor19.GetValue(val18);
         }
@@ -631,8 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Transform_gameObject()
         {
-            UnityEngine.GameObject __value21;
-            __value21 = default(UnityEngine.Transform).gameObject;
+            _ = default(UnityEngine.Transform).gameObject;
             var __accessor22 = new InstancePropertyAccessor<UnityEngine.Component, UnityEngine.GameObject>(null);
             __accessor22.GetValue(default(UnityEngine.Transform));
         }
